@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using AForge.Imaging;
 using DALRERO.Common.Serialization;
 
 namespace DALRERO.Common.Core
@@ -62,7 +61,7 @@ namespace DALRERO.Common.Core
             }
             else
             {
-                var randoms = randomRange.ConvertFromJsonByNewtonsoft<List<int>>();
+                var randoms = ("[" + randomRange + "]").ConvertFromJsonByNewtonsoft<List<int>>();
                 if (randoms.Count > 1)
                 {
                     var index = new Random(DateTime.Now.Millisecond).Next(0, randoms.Count);

@@ -1,11 +1,9 @@
-using Leidian.Plugin;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.InteropServices;
 using DALRERO.Common.Helper;
-using DALRERO.Common.Plugin;
 
 namespace DALRERO.Common.Helper
 {
