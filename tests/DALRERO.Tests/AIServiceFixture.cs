@@ -9,7 +9,8 @@ using Xunit;
 namespace DALRERO.Tests
 {
     /// <summary>
-    /// Starts the AI service stand-in on 127.0.0.1:18080 (HTTP, as App.config's DSAddress) and
+    /// Puts the ldconsole stand-in on PATH with a fresh state (instance 0 running, 1 stopped) and
+    /// names the null ALSA device for the sounds. Then starts the AI service stand-in on 127.0.0.1:18080 (HTTP, as App.config's DSAddress) and
     /// 18081 (TCP), and keeps the verify codes it prints.
     /// </summary>
     public class AIServiceFixture : IDisposable
@@ -21,6 +22,19 @@ namespace DALRERO.Tests
 
         public AIServiceFixture()
         {
+            var stubs = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(stubs, "stubs", "ldconsole")))
+            {
+                stubs = Path.GetDirectoryName(stubs.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            stubs = Path.Combine(stubs, "stubs");
+            var state = Path.Combine(Path.GetTempPath(), "ldconsole-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(state);
+            File.WriteAllText(Path.Combine(state, "list2"), "0,雷电模拟器,1001,1002,1,4321,4322\n1,雷电模拟器-1,0,0,0,-1,-1\n");
+            Environment.SetEnvironmentVariable("LDCONSOLE_STATE", state);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "ldconsole") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", Path.Combine(stubs, "alsa.conf"));
+
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AIService.exe");
             var onMono = Type.GetType("Mono.Runtime") != null;
             _process = new Process
@@ -51,6 +65,8 @@ namespace DALRERO.Tests
         /// <summary>
         /// The code the stand-in printed for this e-mail.
         /// </summary>
+        public bool HasCodeFor(string email) => _codes.ContainsKey(email);
+
         public string CodeFor(string email)
         {
             for (int i = 0; i < 100 && !_codes.ContainsKey(email); i++)
@@ -67,6 +83,9 @@ namespace DALRERO.Tests
         }
     }
 
+    /// <summary>
+    /// Every test that uses the stand-ins or the process environment runs in this one collection.
+    /// </summary>
     [CollectionDefinition("AIService")]
     public class AIServiceCollection : ICollectionFixture<AIServiceFixture>
     {
