@@ -96,18 +96,18 @@ namespace DALRERO.Common.DataProtocol {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::DALRERO.Common.DataProtocol.TexasPokerCommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.CrbBillInfoNet), global::DALRERO.Common.DataProtocol.CrbBillInfoNet.Parser, new[]{ "LBillID", "BOwnerDeleted", "SRoomName", "StCreateUserBaseInfo", "LCreateTime", "LStartTime", "LMinBet", "LMaxBet", "LDuration", "IRoomSeats", "LTotalBuyin", "LTotalGameNum", "VUserCrbBillInfoNet", "ECreateRoomType", "SFromText", "LFromRoomId", "LSyncedLeagueId", "SSyncedLeagueName", "LProfitStacks", "LMaxPoint", "LPotResult" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.CrbBillBaseInfoNet), global::DALRERO.Common.DataProtocol.CrbBillBaseInfoNet.Parser, new[]{ "StCrbBillInfoNet", "BClubManager", "SFromClubName", "SFromClubUrl", "SFromClubCreatorName", "LFromClubCreatorNameUuid", "SBillUrl", "SBillShareUrl", "BCredit" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.UserCrbBillInfoNet), global::DALRERO.Common.DataProtocol.UserCrbBillInfoNet.Parser, new[]{ "Uuid", "LTotalBuyStacks", "LRemainBuyStacks", "LClubId", "SClubName", "BDealer", "LDealerProfitStacks", "LPotAnte", "LWinPoolNum" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.ShareCrbBillInfoNet), global::DALRERO.Common.DataProtocol.ShareCrbBillInfoNet.Parser, new[]{ "StCrbBillBaseInfoNet", "LShareUuid" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.CSGetCrbBillInfoByRoomID), global::DALRERO.Common.DataProtocol.CSGetCrbBillInfoByRoomID.Parser, new[]{ "Uuid", "LRoomID" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.SCGetCrbBillInfoByRoomIDRsp), global::DALRERO.Common.DataProtocol.SCGetCrbBillInfoByRoomIDRsp.Parser, new[]{ "EErrCode", "StCrbBillBaseInfoNet", "VPlays", "VStandBysOnline", "VStandBysOffline", "LGameRoomID" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.CSRemoveCrbBill), global::DALRERO.Common.DataProtocol.CSRemoveCrbBill.Parser, new[]{ "LBillID", "Uuid" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.SCRemoveCrbBillRsp), global::DALRERO.Common.DataProtocol.SCRemoveCrbBillRsp.Parser, new[]{ "EErrCode", "LBillID" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.CSGetCrbBillInfos), global::DALRERO.Common.DataProtocol.CSGetCrbBillInfos.Parser, new[]{ "Uuid", "LClubId", "LNewestTime", "INum", "STimeZoneId" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.SCGetCrbBillInfosRsp), global::DALRERO.Common.DataProtocol.SCGetCrbBillInfosRsp.Parser, new[]{ "EErrCode", "LClubId", "INum", "VCrbBillBaseInfoNet", "LNewestTime" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.CSGetCrbBillInfoByBillID), global::DALRERO.Common.DataProtocol.CSGetCrbBillInfoByBillID.Parser, new[]{ "Uuid", "LBillID", "IShareFlag" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DALRERO.Common.DataProtocol.SCGetCrbBillInfoByBillIDRsp), global::DALRERO.Common.DataProtocol.SCGetCrbBillInfoByBillIDRsp.Parser, new[]{ "EErrCode", "StCrbBillBaseInfoNet", "IShareFlag" }, null, null, null, null)
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null
           }));
     }
     #endregion

@@ -136,20 +136,20 @@ namespace DALRERO.Common.DataProtocol {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { TexasPokerCommonReflection.Descriptor, TexasPokerHttpUserReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(GameUserStatisticsInfoNet), GameUserStatisticsInfoNet.Parser, new[]{ "LHandsCount", "LDealtHands", "LWonPots", "LAllinsCount", "LWonAllins", "LSurvivedFlops", "LFlopWins", "LSurvivedTurns", "LTurnWins", "LSurvivedRivers", "LRiverWins", "LSurvivedShowdowns", "LShowdownWins" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(UserBillInfoNet), UserBillInfoNet.Parser, new[]{ "Uuid", "LTotalBuyStacks", "LRemainBuyStacks", "ISngRank", "LInsuranceBuyin", "LInsuranceGetStacks", "LClubID", "SClubName", "LUnloadStacks", "LPlayTime", "IRound", "IPlayHandNum" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(NormalBillInfoNet), NormalBillInfoNet.Parser, new[]{ "LBillID", "BOwnerDeleted", "SPlayName", "StCreateUserBaseInfo", "LCreateTime", "LDuration", "LSmallBlind", "LBigBlind", "LBuyin", "LTotalBuyin", "LTotalGameNum", "LMaxPot", "VUserBillInfos", "SFromText", "ECreateRoomType", "LFromRoomID", "IGameRoomUserMaxNums", "StGameUserStatisticsInfoNet", "IAnte", "BInsurance", "LLeagueID", "SLeagueName", "LProfitStacks" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(SNGBillInfoNet), SNGBillInfoNet.Parser, new[]{ "LBillID", "BOwnerDeleted", "SPlayName", "StCreateUserBaseInfo", "LCreateTime", "SFromText", "ECreateRoomType", "LFromRoomID", "VUserBillInfos", "BPrivateRoom", "LOriginalStacks", "IBlindInterval", "IGameRoomUserMaxNums", "ESNGRoomType", "LMaxPot", "LTotalGameNum", "LLeagueID", "SLeagueName", "StGameUserStatisticsInfoNet", "LProfitStacks" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(ShareBillInfoNet), ShareBillInfoNet.Parser, new[]{ "StBillInfo", "LShareUuid" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(BillInfoNet), BillInfoNet.Parser, new[]{ "EGameRoomType", "StNormalBillInfoNet", "StSNGBillInfoNet", "BClubManager", "SFromClubName", "SFromClubUrl", "SFromClubCreatorName", "LFromClubCreatorNameUuid", "BCredit" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(CSGetBillInfoByRoomID), CSGetBillInfoByRoomID.Parser, new[]{ "Uuid", "LRoomID" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(SCGetBillInfoByRoomIDRsp), SCGetBillInfoByRoomIDRsp.Parser, new[]{ "EErrCode", "StBillInfoNet", "VPlays", "VStandBysOnline", "VStandBysOffline", "LGameRoomID" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(CSRemoveBill), CSRemoveBill.Parser, new[]{ "LBillID", "Uuid" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(SCRemoveBillRsp), SCRemoveBillRsp.Parser, new[]{ "EErrCode", "LBillID" }, null, null, null, null),
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
             new pbr::GeneratedClrTypeInfo(typeof(CSGetBillInfosV3), CSGetBillInfosV3.Parser, new[]{ "Uuid", "LNewestTime", "INum", "LClubID", "EGameRoomType", "STimeZoneId" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(SCGetBillInfosV3Rsp), SCGetBillInfosV3Rsp.Parser, new[]{ "EErrCode", "StBillInfoNet", "IUnReadNum", "LNewestTime", "LClubID", "EGameRoomType", "StUserStatisticsInfoNetNormals", "StUserStatisticsInfoNetTournaments", "StUserStatisticsInfoNetOfc" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(CSGetBillInfoByBillIDV3), CSGetBillInfoByBillIDV3.Parser, new[]{ "Uuid", "LBillID", "IShareFlag" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(SCGetBillInfoByBillIDV3Rsp), SCGetBillInfoByBillIDV3Rsp.Parser, new[]{ "EErrCode", "StBillInfoNet", "IShareFlag" }, null, null, null, null)
+            null,
+            null,
+            null
           }));
     }
     #endregion
