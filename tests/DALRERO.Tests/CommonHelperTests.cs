@@ -41,6 +41,8 @@ namespace DALRERO.Tests
 
             var config = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
             Assert.Equal("2", config.AppSettings.Settings["TestKey"].Value);
+            config.AppSettings.Settings.Remove("TestKey");
+            config.Save(ConfigurationSaveMode.Modified);
         }
 
         [Fact]

@@ -3,11 +3,14 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DALRERO.API;
+using DALRERO.API.Hardware;
 using DALRERO.Common.Auto_LDPlayer;
 using DALRERO.Common.Helper;
 using DALRERO.DPQ.Forms;
+using DALRERO.Utils;
 using Xunit;
 
 namespace DALRERO.Tests
@@ -68,7 +71,9 @@ namespace DALRERO.Tests
             PumpUntil(() => list.Items.Count > 0);
 
             Assert.False(login.Visible);
-            Assert.NotNull(ApiDI.Token);
+            Assert.NotNull(DataCache.Key);
+            var info = Task.Run(async () => await ApiDI.AIClient.UserInfoAsync()).Result;
+            Assert.Equal(HardwareInfo.GetHardwareID(true, true, true, true), info.MachineId);
             Assert.Equal(new object[] { "0  雷电模拟器  (PID 4321, VM 4322)" }, list.Items.Cast<object>());
             Assert.Equal("输入方式：Adb", Find<Label>(game, "lblInputMethod").Text);
             Assert.Equal("模拟器类型：LDPlayer", Find<Label>(game, "lblSimulatorType").Text);
@@ -102,6 +107,26 @@ namespace DALRERO.Tests
             PumpUntil(() => message.Text.StartsWith("登录失败"));
             Assert.True(login.Visible);
             login.Close();
+        }
+
+        [Fact]
+        public void GamePageSaysSoWhenTheInstancesCannotBeRead()
+        {
+            var list2 = Path.Combine(Environment.GetEnvironmentVariable("LDCONSOLE_STATE"), "list2");
+            var instances = File.ReadAllText(list2);
+            File.WriteAllText(list2, "x,broken,0,0,1,0,0\n");
+            try
+            {
+                var game = new FrmPlay();
+                game.Show();
+                PumpUntil(() => Find<Label>(game, "lblMessage").Text.StartsWith("获取模拟器列表失败"));
+                Assert.Empty(Find<ListBox>(game, "lstSimulators").Items);
+                game.Close();
+            }
+            finally
+            {
+                File.WriteAllText(list2, instances);
+            }
         }
 
         [Fact]
