@@ -75,8 +75,9 @@ namespace DALRERO.Tests
             var fromXml = sample.SerializeXml().DeserializeXml<Sample>();
             var latin1 = Encoding.GetEncoding("iso-8859-1");
             var fromBinary = sample.SerializeBinary(latin1).DeserializeBinary<Sample>(latin1);
+            var fromDefaultBinary = sample.SerializeBinary().DeserializeBinary<Sample>();
 
-            foreach (var copy in new[] { fromJson, fromXml, fromBinary })
+            foreach (var copy in new[] { fromJson, fromXml, fromBinary, fromDefaultBinary })
             {
                 Assert.Equal(sample.Name, copy.Name);
                 Assert.Equal(sample.Count, copy.Count);

@@ -246,6 +246,7 @@ namespace DALRERO.Common.Core
                 Array.Copy(source, num, temp1, 0, n1);  //拆分数据后返回放到temp1
                 BigInteger ptemp1 = new BigInteger(temp1, -1, 0);       //大数化
                 byte[] res = ptemp1.modPow(b, n).getBytes();    //核心处理,并转化为字节数组
+                strArray.AddRange(new byte[paramsters.Modulus.Length - res.Length]); //左补零到模长,解密按定长分段
                 strArray.AddRange(res); //添加到返回内容中 
                 len = len - n1; //原始内容缩短
             }

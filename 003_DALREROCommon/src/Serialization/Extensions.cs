@@ -23,7 +23,7 @@ namespace DALRERO.Common.Serialization
                 //二进制序列化 C# 对象
                 binFormat.Serialize(mStream, @this);
                 //将内存流转换为字符串
-                return Encoding.Default.GetString(mStream.ToArray());
+                return Encoding.GetEncoding("iso-8859-1").GetString(mStream.ToArray());
             }
         }
 
@@ -61,7 +61,7 @@ namespace DALRERO.Common.Serialization
 
         public static T DeserializeBinary<T>(this string @this)
         {
-            using (var mStream = new MemoryStream(Encoding.Default.GetBytes(@this)))
+            using (var mStream = new MemoryStream(Encoding.GetEncoding("iso-8859-1").GetBytes(@this)))
             {
                 var binFormat = new BinaryFormatter();
                 return (T)binFormat.Deserialize(mStream);
