@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -36,7 +37,16 @@ namespace DALRERO.Tests
         [Fact]
         public async Task EveryRouteAnswersOnceLoggedIn()
         {
+            var logFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logs", $"{DateTime.Now:yyyy-MM-dd}.log");
+            var logged = File.Exists(logFile) ? new FileInfo(logFile).Length : 0;
             var login = await LoginAsync("player@example.com");
+            using (var log = new StreamReader(new FileStream(logFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                log.BaseStream.Seek(logged, SeekOrigin.Begin);
+                var text = log.ReadToEnd();
+                Assert.DoesNotContain("player@example.com", text);
+                Assert.DoesNotContain(login.Token, text);
+            }
             var machineId = HardwareInfo.GetHardwareID(true, true, true, true);
 
             Assert.Equal(machineId, (await ApiDI.AIClient.BindMachineAsync(new BindMachineRequest { MachineId = machineId })).MachineId);

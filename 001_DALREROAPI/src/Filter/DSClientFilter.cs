@@ -7,7 +7,7 @@ using DALRERO.Common.Helper;
 namespace DALRERO.API.Filter
 {
     /// <summary>
-    /// Adds the bearer token to every call and logs the URL, request body and response body.
+    /// Adds the bearer token to every call and logs the URL and the lengths of the request and response bodies.
     /// </summary>
     public class DSClientFilter : IApiActionFilter
     {
@@ -26,7 +26,7 @@ namespace DALRERO.API.Filter
                 var requestContent = await context.RequestMessage.Content.ReadAsStringAsync();
                 var url = context.RequestMessage.RequestUri.ToString();
                 LogHelper.Default.Info($"请求地址：{url}");
-                LogHelper.Default.Info($"请求内容：\r\n{requestContent}");
+                LogHelper.Default.Info($"请求内容长度：{requestContent.Length}");
             }
         }
 
@@ -37,7 +37,7 @@ namespace DALRERO.API.Filter
                 && context.RequestMessage.Content != null)
             {
                 var responseContent = await context.ResponseMessage.Content.ReadAsStringAsync();
-                LogHelper.Default.Info($"应答内容：\r\n{responseContent}");
+                LogHelper.Default.Info($"应答内容长度：{responseContent.Length}");
             }
         }
     }
