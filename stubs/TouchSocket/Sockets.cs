@@ -176,6 +176,8 @@ namespace TouchSocket.Sockets
                         Received?.Invoke(this, new ReceivedDataEventArgs(new ByteBlock(frame)));
                     }
                 }
+                // Closed here too, so a caller testing MainSocket.Connected sees the drop.
+                socket.Close();
                 OnDisconnected("remote closed");
             }
             catch (Exception ex) when (ex is SocketException || ex is ObjectDisposedException)

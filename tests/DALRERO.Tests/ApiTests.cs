@@ -89,11 +89,14 @@ namespace DALRERO.Tests
             helper.OnDataReceived += (h, data) => replies.Add(data);
 
             helper.SendMsg("{\"cmd\":\"hello\"}");
+            helper.SendMsg("{\"cmd\":\"again\"}");
 
             Assert.True(replies.TryTake(out var reply, TimeSpan.FromSeconds(10)));
             var answer = JObject.Parse(reply);
             Assert.Equal(Licensing.GetMID(), (string)answer["machine_id"]);
             Assert.Equal("{\"cmd\":\"hello\"}", (string)answer["message"]);
+            Assert.True(replies.TryTake(out reply, TimeSpan.FromSeconds(10)));
+            Assert.Equal("{\"cmd\":\"again\"}", (string)JObject.Parse(reply)["message"]);
             Assert.True(connected);
         }
 

@@ -231,8 +231,11 @@ namespace DALRERO.Common.Helper
 
                 try
                 {
-                    // Runs before every send, so each message goes over a fresh connection.
-                    this.Connect();
+                    // Connects only when there is no live connection, so messages share one socket.
+                    if (this._client == null || this._client.MainSocket == null || !this._client.MainSocket.Connected)
+                    {
+                        this.Connect();
+                    }
                     if (_encryptionSendMessage)
                     {
                         // Nothing is sent unless the machine id is exactly 24 characters; the drop
