@@ -493,14 +493,14 @@ namespace DALRERO.Common.Helper
                     string target2 = $"leidian{sim.Index}";
                     string target3 = $"ld9p{sim.Index}";
 
-                    // The checks are case-insensitive substring tests. The first simulator in list
-                    // order with any of the three tokens present wins.
-                    if (cmdLine.IndexOf(target1, StringComparison.OrdinalIgnoreCase) >= 0
-                        || cmdLine.IndexOf(target2, StringComparison.OrdinalIgnoreCase) >= 0
-                        || cmdLine.IndexOf(target3, StringComparison.OrdinalIgnoreCase) >= 0)
+                    // The checks are case-insensitive tests for a token not followed by another
+                    // digit. The first simulator in list order with any of the three tokens present wins.
+                    if (ContainsIndexToken(cmdLine, target1)
+                        || ContainsIndexToken(cmdLine, target2)
+                        || ContainsIndexToken(cmdLine, target3))
                     {
                         // This re-tests the tokens only to log which one matched.
-                        LogHelper.Default.Info($"[FindVmPidByCmdLine] 命令行匹配成功: '{(cmdLine.IndexOf(target1, StringComparison.OrdinalIgnoreCase) >= 0 ? target1 : cmdLine.IndexOf(target2, StringComparison.OrdinalIgnoreCase) >= 0 ? target2 : target3)}' → [{sim.Title}] (VmPId={sim.VmPId})");
+                        LogHelper.Default.Info($"[FindVmPidByCmdLine] 命令行匹配成功: '{(ContainsIndexToken(cmdLine, target1) ? target1 : ContainsIndexToken(cmdLine, target2) ? target2 : target3)}' → [{sim.Title}] (VmPId={sim.VmPId})");
                         return sim.VmPId;
                     }
                 }
@@ -511,6 +511,18 @@ namespace DALRERO.Common.Helper
                 LogHelper.Default.Error($"[FindVmPidByCmdLine] 异常: {ex.Message}");
             }
             return 0;
+        }
+
+        private static bool ContainsIndexToken(string text, string token)
+        {
+            int i = text.IndexOf(token, StringComparison.OrdinalIgnoreCase);
+            while (i >= 0)
+            {
+                int end = i + token.Length;
+                if (end >= text.Length || !char.IsDigit(text[end])) return true;
+                i = text.IndexOf(token, i + 1, StringComparison.OrdinalIgnoreCase);
+            }
+            return false;
         }
 
         /// <summary>
