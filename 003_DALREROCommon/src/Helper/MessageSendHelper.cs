@@ -181,8 +181,8 @@ namespace DALRERO.Common.Helper
                                     // Incoming frames are JSON MessageResult objects whose Result
                                     // holds the ciphertext. A parse or decrypt failure is only
                                     // logged, and that frame is lost.
-                                    var resultUndefined = msg.ConvertFromJsonByNewtonsoft<MessageResult>();
-                                    msg = CryptionHelper.AesDecrypt(resultUndefined.Result, DataCache.Key);
+                                    var messageResult = msg.ConvertFromJsonByNewtonsoft<MessageResult>();
+                                    msg = CryptionHelper.AesDecrypt(messageResult.Result, DataCache.Key);
                                 }
                                 this.OnDataReceived(this, msg);
                             }
@@ -245,11 +245,11 @@ namespace DALRERO.Common.Helper
                             return;
                         }
                         var str = PokerHelper.AppendMachineId(msg);
-                        Message resultUndefined = new Message()
+                        Message message = new Message()
                         {
                             Data = CryptionHelper.AesEncrypt(str, DataCache.Key)
                         };
-                        var requestMsg = resultUndefined.ConvertToJsonByNewtonsoft();
+                        var requestMsg = message.ConvertToJsonByNewtonsoft();
                         byte[] datas = Encoding.UTF8.GetBytes(requestMsg);
                         this._client.DefaultSend(datas);
                     }
