@@ -69,10 +69,10 @@ namespace DALRERO.Common.Core
                     }
                     rsaProvider.FromXmlString(publicKey);
 
-                    using (RSAPrivateKeyCrypto rsaRSAKeyInfo = new RSAPrivateKeyCrypto(rsaProvider.ExportParameters(false)))
+                    using (RSAPrivateKeyCrypto rsaKeyInfo = new RSAPrivateKeyCrypto(rsaProvider.ExportParameters(false)))
                     {
                         byte[] encryptedBytes = Convert.FromBase64String(encryptedInput);
-                        byte[] rawBytes = rsaRSAKeyInfo.Decrypt(encryptedBytes);
+                        byte[] rawBytes = rsaKeyInfo.Decrypt(encryptedBytes);
                         return Encoding.UTF8.GetString(rawBytes.ToArray());
                     }
                 }
@@ -104,10 +104,9 @@ namespace DALRERO.Common.Core
         public static string Md5Encrypt32(this string password)
         {
             password = password + "YOUR_SALT";
-            string cl = password;
             string pwd = "";
             MD5 md5 = MD5.Create();
-            byte[] s = md5.ComputeHash(Encoding.UTF8.GetBytes(cl));
+            byte[] s = md5.ComputeHash(Encoding.UTF8.GetBytes(password));
             for (int i = 0; i < s.Length; i++)
             {
                 pwd = pwd + s[i].ToString("X2");
@@ -147,20 +146,19 @@ namespace DALRERO.Common.Core
             {
                 return "";
             }
-            string cl = aesKey.Md5Encrypt32();
-            byte[] key = Encoding.UTF8.GetBytes(cl);
+            string hashedKey = aesKey.Md5Encrypt32();
+            byte[] key = Encoding.UTF8.GetBytes(hashedKey);
             byte[] toEncryptArray = Encoding.UTF8.GetBytes(value);
             using (RijndaelManaged rm = new RijndaelManaged
             {
-                IV = Encoding.UTF8.GetBytes(cl.Md5Encrypt16()),
+                IV = Encoding.UTF8.GetBytes(hashedKey.Md5Encrypt16()),
                 Key = key,
                 Mode = CipherMode.CBC,
                 Padding = PaddingMode.PKCS7
             })
             {
                 ICryptoTransform cTransform = rm.CreateEncryptor();
-                cl = Convert.ToBase64String(cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length));
-                return cl;
+                return Convert.ToBase64String(cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length));
             }
         }
 
@@ -176,12 +174,12 @@ namespace DALRERO.Common.Core
             {
                 return "";
             }
-            string cl = aesKey.Md5Encrypt32();
-            byte[] key = Encoding.UTF8.GetBytes(cl);
+            string hashedKey = aesKey.Md5Encrypt32();
+            byte[] key = Encoding.UTF8.GetBytes(hashedKey);
             byte[] toEncryptArray = Convert.FromBase64String(value);
             using (RijndaelManaged rm = new RijndaelManaged
             {
-                IV = Encoding.UTF8.GetBytes(cl.Md5Encrypt16()),
+                IV = Encoding.UTF8.GetBytes(hashedKey.Md5Encrypt16()),
                 Key = key,
                 Mode = CipherMode.CBC,
                 Padding = PaddingMode.PKCS7
@@ -189,8 +187,7 @@ namespace DALRERO.Common.Core
             {
                 ICryptoTransform cTransform = rm.CreateDecryptor();
                 byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
-                cl = Encoding.UTF8.GetString(resultArray);
-                return cl;
+                return Encoding.UTF8.GetString(resultArray);
             }
         }
         #endregion
@@ -222,11 +219,11 @@ namespace DALRERO.Common.Core
             //判断拆分几段
             if (len % BITSIZE == 0)
             {
-                x = (int)len / BITSIZE;
+                x = len / BITSIZE;
             }
             else
             {
-                x = (int)len / BITSIZE + 1;
+                x = len / BITSIZE + 1;
             }
             ArrayList strArray = new ArrayList();   //存放返回内容
             int n1 = 0;     //源数据个数
@@ -270,11 +267,11 @@ namespace DALRERO.Common.Core
             //判断拆分几段
             if (len % BITSIZE == 0)
             {
-                x = (int)len / BITSIZE;
+                x = len / BITSIZE;
             }
             else
             {
-                x = (int)len / BITSIZE + 1;
+                x = len / BITSIZE + 1;
             }
             ArrayList strArray = new ArrayList();   //存放返回内容
             int n1 = 0;     //源数据个数
