@@ -242,26 +242,26 @@ namespace DALRERO.Common.Helper
                     var exitCode = exep.ExitCode;
                     // A nonzero exit gives null, as does any exception below. Callers must tell
                     // null apart from an empty list, which means no instance is running.
-                    if (exitCode.ToString() != "0")
+                    if (exitCode != 0)
                     {
                         return null;
                     }
-                    foreach (var item in System.Text.RegularExpressions.Regex.Split(str, "\r\n"))
+                    foreach (var item in Regex.Split(str, "\r\n"))
                     {
-                        string[] item2 = item.Split(',');
+                        string[] fields = item.Split(',');
                         // list2 fields are: 0 index, 1 title, 2 window handle, 4 running flag
                         // (only 1 is kept), 5 pid, 6 vm pid. Lines with fewer than 7 fields, such
                         // as the trailing empty one, are skipped. A non-numeric field throws, and
                         // the whole call then returns null.
-                        if (item2.Length >= 7 && int.Parse(item2[4]) == 1)
+                        if (fields.Length >= 7 && int.Parse(fields[4]) == 1)
                         {
-                            int i = int.Parse(item2[0]);
-                            string t = item2[1];
+                            int index = int.Parse(fields[0]);
+                            string title = fields[1];
                             // The handle is parsed as long so 64-bit window values fit.
-                            IntPtr w1 = new IntPtr(long.Parse(item2[2]));
-                            int pid = int.Parse(item2[5]);
-                            int vmPid = int.Parse(item2[6]);
-                            list.Add(new Simulator(i, t, w1, pid, vmPid));
+                            IntPtr wnd = new IntPtr(long.Parse(fields[2]));
+                            int pid = int.Parse(fields[5]);
+                            int vmPid = int.Parse(fields[6]);
+                            list.Add(new Simulator(index, title, wnd, pid, vmPid));
                         }
                     }
                 }
@@ -371,7 +371,6 @@ namespace DALRERO.Common.Helper
                     var readerr = exep.StandardError;//命令报错收到返回的流信息
                     var text = reader.ReadToEnd() + readerr.ReadToEnd();
                     exep.WaitForExit();
-                    var exitCode = exep.ExitCode.ToString();
                     if (text?.Contains("device not found") == true)
                     {
                         return true;
@@ -449,13 +448,13 @@ namespace DALRERO.Common.Helper
                     var readerr = exep.StandardError;//命令报错收到返回的流信息
                     var text = reader.ReadToEnd() + readerr.ReadToEnd();
                     exep.WaitForExit();
-                    var exitCode = exep.ExitCode.ToString();
+                    var exitCode = exep.ExitCode;
 
                     LogHelper.Default.Info(text);
 
                     // A nonzero exit or empty output gives 0, which is also the value for "not
                     // found".
-                    if (exitCode != "0" || string.IsNullOrEmpty(text))
+                    if (exitCode != 0 || string.IsNullOrEmpty(text))
                     {
                         return 0;
                     }
@@ -470,12 +469,11 @@ namespace DALRERO.Common.Helper
 
                     // The verbatim pattern is the regex escape for CRLF, so this splits the same
                     // way as the plain "\r\n" split in GetAppUId.
-                    string[] prevCmd = new string[] { @"\r\n" };
-                    var prevLine = Regex.Split(text, string.Join("", prevCmd));
+                    var lines = Regex.Split(text, @"\r\n");
                     // Takes the first ps line whose end equals the package name and splits it on
                     // spaces. The second column is the PID, so "u0_a45 1234 ... com.x.y" gives
                     // 1234.
-                    var pidStr = prevLine?.FirstOrDefault(p => p.Trim('\r').EndsWith(packageName))?.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    var pidStr = lines?.FirstOrDefault(p => p.Trim('\r').EndsWith(packageName))?.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     if (pidStr?.Length > 1)
                     {
                         // 0 is returned whenever no matching line or PID column is found.
@@ -511,11 +509,11 @@ namespace DALRERO.Common.Helper
                     var readerr = exep.StandardError;//命令报错收到返回的流信息
                     var text = reader.ReadToEnd() + readerr.ReadToEnd();
                     exep.WaitForExit();
-                    var exitCode = exep.ExitCode.ToString();
+                    var exitCode = exep.ExitCode;
 
                     LogHelper.Default.Info(text);
 
-                    if (exitCode != "0" || string.IsNullOrEmpty(text))
+                    if (exitCode != 0 || string.IsNullOrEmpty(text))
                     {
                         return 0;
                     }
