@@ -52,10 +52,7 @@ namespace DALRERO.Common.Serialization
             using (var stream = new StringWriter())
             {
                 serializer.Serialize(stream, @this);
-                using (var reader = new StringReader(stream.GetStringBuilder().ToString()))
-                {
-                    return reader.ReadToEnd();
-                }
+                return stream.ToString();
             }
         }
 
@@ -161,10 +158,9 @@ namespace DALRERO.Common.Serialization
             var arr = JArray.Parse(obj);
             if (arr.Count > 0)
             {
-                foreach(var jtoen in arr)
+                foreach(var token in arr)
                 {
-                    var obj1 = jtoen.ToObject(type);
-                    objList.Add(obj1);
+                    objList.Add(token.ToObject(type));
                 }
             }
             return objList;
