@@ -14,6 +14,8 @@ namespace DALRERO.Tests
             Assert.NotEqual("你好, AI", cipher);
             Assert.Equal("你好, AI", cipher.AesDecrypt("channel-key"));
             Assert.ThrowsAny<CryptographicException>(() => cipher.AesDecrypt("other-key"));
+            // The one-argument forms take their key from the AesKey setting (test App.config).
+            Assert.Equal("你好, AI".AesEncrypt("test-aes-key"), "你好, AI".AesEncrypt());
         }
 
         // A 1024-bit key made for this test.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -13,7 +14,8 @@ namespace DALRERO.Common.Core
         /// RSA公匙,客户端可复制
         /// </summary>
         public const string RsaPublicKey = "<RSAKeyValue><Modulus>9KBeQ/tYuJ+yfcFHPbFFnZM4N8pS2AmWyomxM1SQa7jEf8gIFY56BkJuvU3wDCkaHcX53MIOhV4TxqllEqZh1mutMZ86tvhBdoL92GeyvTdOyLB+d8lrkjqF9ZC33pC3G7bSREnkjC0Bi8tfwk6cmUOq4lc5PooZdTl5z4gMEwk=</Modulus><Exponent>AQAB</Exponent></RSAKeyValue>";
-        const string AesKey = "YOUR_AES_KEY";
+        // 单参数Aes方法的密钥，取自配置AesKey
+        static string AesKey => ConfigurationManager.AppSettings["AesKey"];
 
         /// <summary>
         /// RSA私钥加密
